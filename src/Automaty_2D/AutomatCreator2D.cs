@@ -210,6 +210,7 @@ namespace Automaty.Automaty_2D
             }
             this.activeAutomat = null;
             UpdateAutomatonListView();
+            listView_AutomatsList_SelectedIndexChanged(sender, EventArgs.Empty);
             UpdateAutomatInfoBox();
         }
 
@@ -403,16 +404,13 @@ namespace Automaty.Automaty_2D
             }
 
             //Provera da boja objekta koji se kreira bude drugacija od svih za isti automat
+            ClearError(this.pictureBox_ObjectColor);
             foreach (Object_2D objekat in activeAutomat.Objects)
             {
                 if (objekat.Color.Equals(this.pictureBox_ObjectColor.BackColor) && !objekat.Name.Equals(this.textBox_ObjectName.Text))
                 {
                     numberOfErrors++;
                     SetError(this.pictureBox_ObjectColor, Rule_2D.ERROR_NON_UNIQUE_OBJECT_COLOR);
-                }
-                else
-                {
-                    ClearError(this.pictureBox_ObjectColor);
                 }
             }
 
@@ -506,6 +504,7 @@ namespace Automaty.Automaty_2D
                     }
                     this.activeAutomat.Objects.RemoveAt(SelectedIndex);
                     UpdateObjectsListView();
+                    listView_ObjectsList_SelectedIndexChanged(sender, EventArgs.Empty);
                     this.activeAutomat.ActivObject = null;
                     CreateAutomatObjectsArray();
                 }

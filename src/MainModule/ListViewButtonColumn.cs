@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 
@@ -25,7 +26,9 @@ namespace Automaty.MainModule
 
         public override void Draw(DrawListViewSubItemEventArgs e)
         {
-            ButtonRenderer.DrawButton(e.Graphics, e.Bounds, e.SubItem.Text, this.Font, false, PushButtonState.Normal);
+            ButtonRenderer.DrawButton(e.Graphics, e.Bounds, PushButtonState.Normal);
+            TextRenderer.DrawText(e.Graphics, e.SubItem.Text, this.Font, e.Bounds, SystemColors.ControlText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
         }
 
         #endregion
