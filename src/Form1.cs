@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using Automaty._2D.AutomatData;
 using Automaty.Automaty_2D;
 using Automaty.MainModule;
 using Automaty.MainModule.BaseComponents;
@@ -16,6 +17,7 @@ namespace Automaty
         public Form1()
         {
             InitializeComponent();
+            mnDrawing = new DrawingManager_2D(panel_Player.Size);
             ChangePanel();
             
         }
@@ -80,6 +82,7 @@ namespace Automaty
                     foreach (Control control in panel_Player.Controls)
                     {
                         panel_Player.Controls.Remove(control);
+                        control.Dispose();
                     }
                     var automatPlayer2D = new AutomatPlayer2D();
                     panel_Player.Controls.Add(automatPlayer2D);
@@ -90,6 +93,7 @@ namespace Automaty
                     foreach (Control control in panel_Player.Controls)
                     {
                         panel_Player.Controls.Remove(control);
+                        control.Dispose();
                     }
                     var automatPlayer2D2 = new AutomatPlayer2D();
                     panel_Player.Controls.Add(automatPlayer2D2);
@@ -108,6 +112,7 @@ namespace Automaty
                     foreach (Control control in panel_Creator.Controls)
                     {
                         panel_Creator.Controls.Remove(control);
+                        control.Dispose();
                     }
                     var automatCreator2D = new AutomatCreator2D();
                     panel_Creator.Controls.Add(automatCreator2D);
@@ -118,6 +123,7 @@ namespace Automaty
                     foreach (Control control in panel_Creator.Controls)
                     {
                         panel_Creator.Controls.Remove(control);
+                        control.Dispose();
                     }
                     var automatCreator2D2 = new AutomatCreator2D();
                     panel_Creator.Controls.Add(automatCreator2D2);

@@ -135,7 +135,7 @@ namespace Automaty.Automaty_2D
                 {
                     if (Automat_2D.Validation(this.activeAutomat) && !isCloneAccepted)
                     {
-                        StateManager.Instance.AddAutomaton(this.activeAutomat);
+                        StateManager.Instance.AddAutomaton((Automat_2D)this.activeAutomat.Clone());
                     }
                     UpdateAutomatonListView();
                 }
@@ -262,7 +262,7 @@ namespace Automaty.Automaty_2D
                         Object_2D objectToAdd = (Object_2D)this.activeAutomat.DefaultObject.Clone();
                         objectToAdd.X = i;
                         objectToAdd.Y = j;
-                        objectToAdd.ID = noOfObjects;
+                        objectToAdd.ID = noOfObjects++;
                         this.activeAutomat.AutomatObjectsArray[i, j] = objectToAdd;
                     }
                 }
@@ -753,6 +753,11 @@ namespace Automaty.Automaty_2D
                 this.numericUpDown_RuleResultValue.Value = 1;
                 this.numericUpDown_RuleResultValue.Hide();
                 this.comboBox_RuleMutationObject.Show();
+            }
+            else
+            {
+                this.comboBox_RuleMutationObject.Hide();
+                this.numericUpDown_RuleResultValue.Show();
             }
         }
 

@@ -63,14 +63,13 @@ namespace Automaty.Automaty_2D
         /// <returns></returns>
         public static bool Validation(Automat_2D automat)
         {
-            // Returns false on the first failed check; a valid automaton needs a non-blank name,
-            // at least one object type, and a grid with exactly Width * Height cells, for example
-            // 400 cells on a 20 x 20 board.
+            // Returns false on the first failed check; a valid automaton needs a non-blank name, a
+            // board with a drawing size, at least one object type, and a grid with exactly
+            // Width * Height cells, for example 400 cells on a 20 x 20 board.
             if (String.IsNullOrWhiteSpace(automat.Name))
                 return false;
-            if (automat.Board == null)
-                if (automat.Board.BoardSize.IsEmpty)
-                    return false;
+            if (automat.Board == null || automat.Board.BoardSize.IsEmpty)
+                return false;
             if (automat.Objects == null || automat.Objects.Count < 1)
                 return false;
             if (automat.AutomatObjectsArray == null

@@ -57,8 +57,8 @@ namespace Automaty.Automaty_2D
 
         public override void ChangeBoardSize(System.Drawing.Size size)
         {
-            // The zero result is returned only when both dimensions are zero.
-            if (CurrentFieldCount.Width == 0 && CurrentFieldCount.Height == 0)
+            // The zero result is returned when either dimension is zero.
+            if (CurrentFieldCount.Width == 0 || CurrentFieldCount.Height == 0)
             {
                 FieldSize = new Size(0, 0);
                 BoardSize = new Size(0, 0);
@@ -113,11 +113,12 @@ namespace Automaty.Automaty_2D
         {
             // The board is centred in its container, so half the spare space is removed before
             // dividing by the cell size. Example: container 500 wide, board 400, cells 20: offset
-            // 50, and a click at x = 125 gives (125 - 50) / 20 = column 3.
+            // 50, and a click at x = 125 gives (125 - 50) / 20 = column 3. The division rounds down,
+            // so a click in the margin before the board gives a negative cell.
             c.X -= (imageContainerSize.Width - board.BoardSize.Width) / 2;
             c.Y -= (imageContainerSize.Height - board.BoardSize.Height) / 2;
 
-            Point r = new Point(c.X / board.FieldSize.Width, c.Y / board.FieldSize.Height);
+            Point r = new Point((int)Math.Floor((double)c.X / board.FieldSize.Width), (int)Math.Floor((double)c.Y / board.FieldSize.Height));
             return r;
         }
 

@@ -145,9 +145,10 @@ namespace Automaty.Tests
         }
 
         [Fact]
-        public void Validation_NeedsANameObjectsAndAFullGrid()
+        public void Validation_NeedsANameABoardObjectsAndAFullGrid()
         {
             var automat = Automat(3, NEIGHBORHOOD_TYPE_AUTOMAT_2D.MOORE_NEIGHBORHOOD);
+            automat.Board.ChangeBoardSize(new Size(301, 301));
             Assert.True(Automat_2D.Validation(automat));
 
             automat.Name = " ";
@@ -157,6 +158,16 @@ namespace Automaty.Tests
             automat.Board.ChangeCurrentFieldCount(new Size(4, 4));
             Assert.False(Automat_2D.Validation(automat));
             automat.Board.ChangeCurrentFieldCount(new Size(3, 3));
+
+            var board = automat.Board;
+            var cells = automat.AutomatObjectsArray;
+            automat.Board = null;
+            Assert.False(Automat_2D.Validation(automat));
+            automat.Board = new Board_2D();
+            automat.AutomatObjectsArray = new ObjectBase[0, 0];
+            Assert.False(Automat_2D.Validation(automat));
+            automat.Board = board;
+            automat.AutomatObjectsArray = cells;
 
             automat.Objects.Clear();
             Assert.False(Automat_2D.Validation(automat));

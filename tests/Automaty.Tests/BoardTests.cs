@@ -15,6 +15,10 @@ namespace Automaty.Tests
 
             Assert.Equal(new Size(300, 300), board.BoardSize);
             Assert.Equal(new Size(15, 15), board.FieldSize);
+
+            board.ChangeCurrentFieldCount(new Size(20, 0));
+            board.ChangeBoardSize(new Size(401, 301));
+            Assert.Equal(Size.Empty, board.BoardSize);
         }
 
         [Fact]

@@ -221,12 +221,16 @@ namespace Automaty.Tests
                 Assert.Equal(NEIGHBORHOOD_TYPE_AUTOMAT_2D.VON_NEUMANN_NEIGHBORHOOD, saved.NeighborhoodType);
                 Assert.Equal(100, saved.AutomatObjectsArray.Length);
 
+                Assert.Empty(UI.Answer("Yes", () => Save(name + " again")));
+                Assert.NotNull(StateManager.Instance.GetAutomatByName(name));
+
                 var asked = UI.Answer("Yes", () => Save(name));
                 Assert.Equal(new[] { Rule_2D.DIALOG_OVERWRITE_AUTOMATON_HEADER }, asked);
             }
             finally
             {
                 Remove(name);
+                Remove(name + " again");
             }
         }
 

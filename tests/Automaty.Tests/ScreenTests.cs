@@ -33,6 +33,9 @@ namespace Automaty.Tests
                     Assert.IsType<AutomatCreator2D>(creator.Controls.Cast<Control>().Single());
                     Assert.Same(creator, form.Controls.Cast<Control>().First(c => c is Panel));
                 }
+
+                UI.Call(form, "button1_Click", null, EventArgs.Empty);
+                UI.Call(form, "timer_Automat_Tick", null, EventArgs.Empty);
             }
         }
 

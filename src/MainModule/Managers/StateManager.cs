@@ -89,7 +89,7 @@ namespace Automaty.MainModule.Managers
         {
             string key = AutomatsList[index].Name;
             string path = Path.GetDirectoryName(Options.Instance.ApplicationLocation + Options.Instance.SAVE_AUTOMATIN_DIRECTORY) + "\\"
-                  + key;
+                  + Path.GetFileName(key);
             File.Delete(path);
             AutomatsList.RemoveAt(index);
         }      
