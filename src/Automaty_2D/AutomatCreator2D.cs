@@ -788,17 +788,17 @@ namespace Automaty.Automaty_2D
         private void button_RuleAccept_Click(object sender, EventArgs e)
         {
             Dictionary<RULE_AUTOMAT_2D_COMPARATOR, string> opcijeKomparatora = Rule_2D.GetComparatorsDictionary();
-            var cuvaniKomparatori = opcijeKomparatora.FirstOrDefault(x =>
+            var comparator = opcijeKomparatora.FirstOrDefault(x =>
             x.Value.Equals(this.comboBox_RuleComparator.SelectedItem.ToString())).Key;
-            RULE_AUTOMAT_2D_ACTION duzaOcjena = ExtEnum.ParseEnum<RULE_AUTOMAT_2D_ACTION>(this.comboBox_RuleAction.SelectedItem.ToString());
+            RULE_AUTOMAT_2D_ACTION action = ExtEnum.ParseEnum<RULE_AUTOMAT_2D_ACTION>(this.comboBox_RuleAction.SelectedItem.ToString());
             int compareValue = (int)this.numericUpDown_RuleCompareValue.Value;
-            string vrijednostiObjekata = this.comboBox_RuleMutationObject.SelectedItem.ToString();
-            string komparatoraObjekata = this.comboBox_RuleComparationObject.SelectedItem.ToString();
-            int resultObject = (int)this.numericUpDown_RuleResultValue.Value;
+            string mutationObject = this.comboBox_RuleMutationObject.SelectedItem.ToString();
+            string comparationObject = this.comboBox_RuleComparationObject.SelectedItem.ToString();
+            int resultValue = (int)this.numericUpDown_RuleResultValue.Value;
             int neighborhoodRadius = (int)this.numericUpDown_AutomatNeighborhoodRadius.Value;
             if (activeAutomat.ActivObject != null)
             {
-                activeAutomat.ActivObject.AddRule(new Rule_2D(cuvaniKomparatori, duzaOcjena, compareValue, vrijednostiObjekata, komparatoraObjekata, resultObject, neighborhoodRadius));
+                activeAutomat.ActivObject.AddRule(new Rule_2D(comparator, action, compareValue, mutationObject, comparationObject, resultValue, neighborhoodRadius));
             }
             UpdateRulesListView();
         }
