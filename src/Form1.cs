@@ -133,13 +133,13 @@ namespace Automaty
             visiblePanel = panel_Creator;
         }
 
-        private void dToolStripMenuItem_2D_Click(object sender, EventArgs e)
+        private void dToolStripMenuItem_1D_Click(object sender, EventArgs e)
         {
             StateManager.Instance.ChangeCurrentAutomatType(AUTOMAT_TYPE.AUTOMAT_1D);
             ChangePanel();
         }
 
-        private void dToolStripMenuItem_1D_Click(object sender, EventArgs e)
+        private void dToolStripMenuItem_2D_Click(object sender, EventArgs e)
         {
             StateManager.Instance.ChangeCurrentAutomatType(AUTOMAT_TYPE.AUTOMAT_2D);
             ChangePanel();

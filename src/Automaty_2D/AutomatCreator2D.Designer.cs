@@ -254,9 +254,9 @@ namespace Automaty.Automaty_2D
             this.pictureBox_startState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox_startState.TabIndex = 11;
             this.pictureBox_startState.TabStop = false;
-            this.pictureBox_startState.SizeChanged += new System.EventHandler(this.panel_startState_drawing_SizeChanged);
+            this.pictureBox_startState.SizeChanged += new System.EventHandler(this.pictureBox_startState_SizeChanged);
             this.pictureBox_startState.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pictureBox_startState_MouseClick);
-            this.pictureBox_startState.Resize += new System.EventHandler(this.panel_startState_drawing_SizeChanged);
+            this.pictureBox_startState.Resize += new System.EventHandler(this.pictureBox_startState_SizeChanged);
             // 
             // messageProvider_Object
             // 

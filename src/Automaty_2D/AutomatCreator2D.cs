@@ -890,7 +890,7 @@ namespace Automaty.Automaty_2D
         }
 
         //PICTUREBOX SIZECHANGED DA SE NE BI MORALA KORISTITI DODATNA METODA UNUTAR RESIZE EVENTA, AKO SLIJEDI OVU LOGIKU
-        private void panel_startState_drawing_SizeChanged(object sender, EventArgs e)
+        private void pictureBox_startState_SizeChanged(object sender, EventArgs e)
         {
             if (this.activeAutomat != null)
             {
