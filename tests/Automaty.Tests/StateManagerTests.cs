@@ -10,7 +10,7 @@ namespace Automaty.Tests
     {
         internal static string SavedPath(string name)
         {
-            return Options.Instance.ApplicationLocation + Options.Instance.SAVE_AUTOMATIN_DIRECTORY + name;
+            return Options.Instance.ApplicationLocation + Options.Instance.SAVE_AUTOMATON_DIRECTORY + name;
         }
 
         /// <summary>

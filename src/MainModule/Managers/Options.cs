@@ -17,7 +17,7 @@ namespace Automaty.MainModule.Managers
 
         private Options()
         {
-            Ininialize();
+            Initialize();
         }
 
         public static Options Instance
@@ -50,11 +50,11 @@ namespace Automaty.MainModule.Managers
         /// The directory of the running assembly, resolved once per instance.
         /// </summary>
         public readonly String ApplicationLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-        public readonly String SAVE_AUTOMATIN_DIRECTORY = "/saved_automata/";
+        public readonly String SAVE_AUTOMATON_DIRECTORY = "/saved_automata/";
         #endregion
 
         #region Methods
-        private void Ininialize()
+        private void Initialize()
         {
             this.KeepProportionsDrawingArea = true;
         }

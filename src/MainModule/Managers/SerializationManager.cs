@@ -10,7 +10,7 @@ namespace Automaty.MainModule.Managers
     {
         public static void SaveAutomaton(AutomatBase data)
         {
-            string path = Options.Instance.ApplicationLocation + Options.Instance.SAVE_AUTOMATIN_DIRECTORY + Path.GetFileName(data.Name);
+            string path = Options.Instance.ApplicationLocation + Options.Instance.SAVE_AUTOMATON_DIRECTORY + Path.GetFileName(data.Name);
             CreateDirectoryIfNotExist(Path.GetDirectoryName(path));
             Stream fileStream = File.Open(path, FileMode.Create);
             BinaryFormatter formatter = new BinaryFormatter();

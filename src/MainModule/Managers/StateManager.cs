@@ -14,7 +14,7 @@ namespace Automaty.MainModule.Managers
 
         private StateManager()
         {
-            Ininialize();
+            Initialize();
         }
 
         public static StateManager Instance
@@ -39,7 +39,7 @@ namespace Automaty.MainModule.Managers
         public PROGRAM_MODE CurrentProgramMode { get; private set; }
         #endregion 
 
-        public void Ininialize()
+        public void Initialize()
         {
             AutomatsList = new List<AutomatBase>();
             LoadAutomatons();
@@ -88,7 +88,7 @@ namespace Automaty.MainModule.Managers
         public void RemoveAutomatByIndex(int index)
         {
             string key = AutomatsList[index].Name;
-            string path = Path.GetDirectoryName(Options.Instance.ApplicationLocation + Options.Instance.SAVE_AUTOMATIN_DIRECTORY) + "\\"
+            string path = Path.GetDirectoryName(Options.Instance.ApplicationLocation + Options.Instance.SAVE_AUTOMATON_DIRECTORY) + "\\"
                   + Path.GetFileName(key);
             File.Delete(path);
             AutomatsList.RemoveAt(index);
@@ -96,7 +96,7 @@ namespace Automaty.MainModule.Managers
 
         private void LoadAutomatons()
         {
-            string path = Path.GetDirectoryName(Options.Instance.ApplicationLocation + Options.Instance.SAVE_AUTOMATIN_DIRECTORY);
+            string path = Path.GetDirectoryName(Options.Instance.ApplicationLocation + Options.Instance.SAVE_AUTOMATON_DIRECTORY);
             SerializationManager.CreateDirectoryIfNotExist(path);
             var files = Directory.GetFiles(path).ToList();
             foreach (var file in files)
