@@ -33,7 +33,7 @@ namespace Automaty.Automaty_2D
         private void Initialize()
         {
             UpdateAutomatonListView();
-            this.drawingManager = new DrawingManager_2D(new Size(this.pictureBox_startState.Size.Width, this.pictureBox_startState.Size.Height));
+            this.drawingManager = new DrawingManager_2D(this.pictureBox_startState.Size);
             this.activeAutomat = null;
             this.errorProvider_Object.BlinkStyle = ErrorBlinkStyle.NeverBlink;
             this.messageProvider_Object.BlinkStyle = ErrorBlinkStyle.NeverBlink;
@@ -56,7 +56,7 @@ namespace Automaty.Automaty_2D
             updateRuleInfoBox();
             this.activeAutomat.Board.ChangeCurrentFieldCount(this.comboBox_AutomatBoardSize.SelectedItem.ToString());
             this.activeAutomat.Board.ChangeBoardSize(this.pictureBox_startState.Size);
-            this.drawingManager = new DrawingManager_2D(new Size(this.activeAutomat.Board.BoardSize.Width, this.activeAutomat.Board.BoardSize.Height));
+            this.drawingManager = new DrawingManager_2D(this.activeAutomat.Board.BoardSize);
             this.numericUpDown_AutomatNeighborhoodRadius.Maximum = this.activeAutomat.Board.CurrentFieldCount.Width - 1;
             this.numericUpDown_AutomatNeighborhoodRadius.Minimum = 1;
             UpdateObjectsListView();
@@ -66,9 +66,8 @@ namespace Automaty.Automaty_2D
         private void button_AutomatAccept_Click(object sender, EventArgs e)
         {
             Dictionary<NEIGHBORHOOD_TYPE_AUTOMAT_2D, string> tipoviOkolina = Automat_2D.GetNeighborhoodsDictionary();
-            var okruzenje_key = tipoviOkolina.FirstOrDefault(x =>
+            this.activeAutomat.NeighborhoodType = tipoviOkolina.FirstOrDefault(x =>
             x.Value.Equals(this.comboBox_AutomatNeighborhood.SelectedItem.ToString())).Key;
-            this.activeAutomat.NeighborhoodType = okruzenje_key;
 
             int numberOfErrors = 0;
             //NAME
@@ -631,7 +630,7 @@ namespace Automaty.Automaty_2D
                 //INICIJALIZACIJA
                 Dictionary<RULE_AUTOMAT_2D_COMPARATOR, string> opcijeKomparatora = Rule_2D.GetComparatorsDictionary();
                 string[] description = new string[3];
-                foreach (RuleBase rule in this.activeAutomat.ActivObject.Rules)
+                foreach (Rule_2D rule in this.activeAutomat.ActivObject.Rules)
                 {
                     ListViewButtonColumn DeleteRule = new ListViewButtonColumn(3);
                     DeleteRule.Click += new EventHandler<ListViewColumnMouseEventArgs>(OnButtonActionDeleteRuleClick);
@@ -648,11 +647,11 @@ namespace Automaty.Automaty_2D
                     DownRuleColumn.FixedWidth = true;
                     extenderRulesListView.AddColumn(DownRuleColumn);
 
-                    description[0] = ((Rule_2D)rule).Priority.ToString();
-                    description[1] = ((Rule_2D)rule).Action.ToString();
+                    description[0] = rule.Priority.ToString();
+                    description[1] = rule.Action.ToString();
                     var zapisCuvanogKomparatora = opcijeKomparatora.FirstOrDefault(x =>
-                    x.Key == ((Rule_2D)rule).Comparator).Value;
-                    description[2] = ((Rule_2D)rule).ComparationObject + " " + zapisCuvanogKomparatora + " " + ((Rule_2D)rule).CompareValue;
+                    x.Key == rule.Comparator).Value;
+                    description[2] = rule.ComparationObject + " " + zapisCuvanogKomparatora + " " + rule.CompareValue;
 
                     ListViewItem Item = new ListViewItem(description);
                     Item.SubItems.Add("DELETE");
@@ -850,7 +849,7 @@ namespace Automaty.Automaty_2D
                 this.tableLayoutPanel_setStartState.Show();
                 UpdateStartPosition_objectListView();
                 this.tableLayoutPanel_setStartState.BringToFront();
-                this.drawingManager.DrawArea_ChangeSize(new Size(this.activeAutomat.Board.BoardSize.Width, this.activeAutomat.Board.BoardSize.Height));
+                this.drawingManager.DrawArea_ChangeSize(this.activeAutomat.Board.BoardSize);
                 pictureBox_startState.Image = (Image)this.drawingManager.draw(this.activeAutomat.Board, this.activeAutomat.AutomatObjectsArray);
                 SetError(this.button_showSetStartStatePanel, string.Empty);
             }
@@ -932,7 +931,7 @@ namespace Automaty.Automaty_2D
         private void button_setStartState_reset_Click(object sender, EventArgs e)
         {
             CreateAutomatObjectsArray();
-            this.drawingManager.DrawArea_ChangeSize(new Size(this.activeAutomat.Board.BoardSize.Width, this.activeAutomat.Board.BoardSize.Height));
+            this.drawingManager.DrawArea_ChangeSize(this.activeAutomat.Board.BoardSize);
             pictureBox_startState.Image = (Image)this.drawingManager.draw(this.activeAutomat.Board, this.activeAutomat.AutomatObjectsArray);
             if (this.activeAutomat != null)
             {

@@ -122,14 +122,11 @@ namespace Automaty.Automaty_2D
         public void Processing()
         {
             bool appliedRule = false;
-            Object_2D currentObject;
 
             // foreach over a two-dimensional array visits every element; each cell's own X and Y
             // are then used as indexes, so they must equal the cell's position in the array.
-            foreach (var currentObjectCell in this.AutomatObjectsArray)
+            foreach (Object_2D currentObject in this.AutomatObjectsArray)
             {
-                currentObject = (Object_2D)currentObjectCell;
-
                 appliedRule = false;
 
                 // The decrement changes the cell instance itself, so it persists while the cell is
@@ -149,14 +146,12 @@ namespace Automaty.Automaty_2D
                 // consulted here.
                 foreach (Rule_2D rule in currentObject.Rules)
                 {
-                    var currentObjectRule = rule;
-
                     // Only MUTATION actions are handled; any other action leaves appliedRule
                     // false, and the loop moves to the next rule.
-                    if (currentObjectRule.Action == RULE_AUTOMAT_2D_ACTION.MUTATION)
+                    if (rule.Action == RULE_AUTOMAT_2D_ACTION.MUTATION)
                     {
                         appliedRule = ProcessingMutation(currentObject.X, currentObject.Y,
-                            currentObjectRule);
+                            rule);
                     }
 
                     // The first rule that fires decides the cell, and later rules are not

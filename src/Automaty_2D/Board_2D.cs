@@ -118,8 +118,7 @@ namespace Automaty.Automaty_2D
             c.X -= (imageContainerSize.Width - board.BoardSize.Width) / 2;
             c.Y -= (imageContainerSize.Height - board.BoardSize.Height) / 2;
 
-            Point r = new Point((int)Math.Floor((double)c.X / board.FieldSize.Width), (int)Math.Floor((double)c.Y / board.FieldSize.Height));
-            return r;
+            return new Point((int)Math.Floor((double)c.X / board.FieldSize.Width), (int)Math.Floor((double)c.Y / board.FieldSize.Height));
         }
 
         /// <summary>
@@ -134,10 +133,8 @@ namespace Automaty.Automaty_2D
             // The cell starts one pixel in from its slot's corner and is one pixel narrower and
             // shorter. Example: FieldSize 20 x 20 and cell (2, 3) gives the rectangle (41, 61, 19,
             // 19).
-            Rectangle r = new Rectangle(x * board.FieldSize.Width + 1, y * board.FieldSize.Height + 1,
+            return new Rectangle(x * board.FieldSize.Width + 1, y * board.FieldSize.Height + 1,
                                             board.FieldSize.Width - 1, board.FieldSize.Height - 1);
-
-            return r;
         }
 
         /// <summary>
@@ -146,9 +143,9 @@ namespace Automaty.Automaty_2D
         /// </summary>
         public object Clone()
         {
-            return new Board_2D() { BoardSize = new Size(this.BoardSize.Width, this.BoardSize.Height),
-                CurrentFieldCount = new Size(this.CurrentFieldCount.Width, this.CurrentFieldCount.Height),
-                 FieldSize = new Size(this.FieldSize.Width, this.FieldSize.Height)};
+            return new Board_2D() { BoardSize = this.BoardSize,
+                CurrentFieldCount = this.CurrentFieldCount,
+                 FieldSize = this.FieldSize};
         }
     }
 }

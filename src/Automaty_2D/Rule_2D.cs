@@ -81,7 +81,7 @@ namespace Automaty.Automaty_2D
 
         public static Dictionary<RULE_AUTOMAT_2D_COMPARATOR, string> GetComparatorsDictionary() 
         {
-            var comparatorsDictionary = new Dictionary<RULE_AUTOMAT_2D_COMPARATOR, string>()
+            return new Dictionary<RULE_AUTOMAT_2D_COMPARATOR, string>()
                 {
                     {RULE_AUTOMAT_2D_COMPARATOR.BIGGER, ">"},
                     {RULE_AUTOMAT_2D_COMPARATOR.SMALLER, "<"},
@@ -90,7 +90,6 @@ namespace Automaty.Automaty_2D
                     {RULE_AUTOMAT_2D_COMPARATOR.EQUAL, "=="},
                     {RULE_AUTOMAT_2D_COMPARATOR.UNEQUAL, "!="}
                 };
-            return comparatorsDictionary;
         }
 
         /// <summary>
